@@ -481,6 +481,42 @@ namespace NETSCM.WMSWeb {
         
         private bool useDefaultCredentialsSetExplicitly;
         
+        /// <remarks/>
+        public WebService1() {
+            this.Url = "http://203.0.113.10:200/WEBS_JS/WebService1.asmx";
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
+        
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
         public event set_SaveOtherOutBill_OBDAREXCompletedEventHandler set_SaveOtherOutBill_OBDAREXCompleted;
         
         public event set_SaveOtherOutBillCompletedEventHandler set_SaveOtherOutBillCompleted;
