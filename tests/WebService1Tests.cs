@@ -88,7 +88,7 @@ namespace NETSCM.WMSWeb.Tests {
 
         [Fact]
         public void BadFilterFailsWithTheServersFault() {
-            Assert.Throws<SoapException>(() => service.GetKf_POStockInBillList("HQty >>"));
+            Assert.Equal(SoapException.ClientFaultCode, Assert.Throws<SoapException>(() => service.GetKf_POStockInBillList("HQty >>")).Code);
             var e = Await<GetKf_POStockInBillListCompletedEventArgs>(done => {
                 service.GetKf_POStockInBillListCompleted += (s, args) => done(args);
                 service.GetKf_POStockInBillListAsync("HQty >>");

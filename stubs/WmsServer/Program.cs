@@ -37,7 +37,7 @@ namespace WmsServer {
             catch (Exception e) {
                 body = Envelope(w => {
                     w.WriteStartElement("soap", "Fault", Soap);
-                    w.WriteElementString("faultcode", e is XmlException || e is ArgumentException ? "soap:Client" : "soap:Server");
+                    w.WriteElementString("faultcode", e is XmlException || e is ArgumentException || e is InvalidExpressionException ? "soap:Client" : "soap:Server");
                     w.WriteElementString("faultstring", e.Message);
                     w.WriteElementString("detail", "");
                     w.WriteEndElement();
